@@ -75,9 +75,9 @@ public class Moreapps : MonoBehaviour {
 		
 		// Labels are drawn after the buttons so they appear on top, offset 150,25 from each app's
 		// top-left corner.
-		GUI.Label(new Rect(App1Position.x+150,App1Position.y+25,App1Dimension.x,App1Dimension.x),"Zombie Shooter: Sniper 3D",App1Name);
-		GUI.Label(new Rect(App2Position.x+150,App2Position.y+25,App2Dimension.x,App2Dimension.x),"Jelly Jump Pogo Monster",App2Name);
-		GUI.Label(new Rect(App3Position.x+150,App3Position.y+25,App3Dimension.x,App3Dimension.x),"Extreme Stunt Trail Bike",App3Name);
-		GUI.Label(new Rect(App4Position.x+150,App4Position.y+25,App4Dimension.x,App4Dimension.x),"Zombie Sniper Into Graveyard",App4Name);
+		GUI.Label(new Rect(App1Position.x+150,App1Position.y+25,App1Dimension.x,App1Dimension.y),"Zombie Shooter: Sniper 3D",App1Name);
+		GUI.Label(new Rect(App2Position.x+150,App2Position.y+25,App2Dimension.x,App2Dimension.y),"Jelly Jump Pogo Monster",App2Name);
+		GUI.Label(new Rect(App3Position.x+150,App3Position.y+25,App3Dimension.x,App3Dimension.y),"Extreme Stunt Trail Bike",App3Name);
+		GUI.Label(new Rect(App4Position.x+150,App4Position.y+25,App4Dimension.x,App4Dimension.y),"Zombie Sniper Into Graveyard",App4Name);
 	}
 }

@@ -19,10 +19,11 @@ public class MoreappsTests {
 
 	[Fact]
 	public void DrawsTheLayoutScaledToTheScreen() {
+		more.App1Dimension.y = 100;
 		Frame(-1, -1);
 		Assert.Equal("Texture 0,0 1920x1080", GUI.drawn[0]);
 		Assert.Contains("Button 1500,195 240x82.5", GUI.drawn);
-		Assert.Contains("Label Zombie Shooter: Sniper 3D 375,187.5 180x180", GUI.drawn);
+		Assert.Contains("Label Zombie Shooter: Sniper 3D 375,187.5 180x150", GUI.drawn);
 		Assert.Equal(14, GUI.drawn.Count);
 	}
 
